@@ -65,10 +65,10 @@ public class ButtonPassManager : MonoBehaviour {
 	public Sprite[] Button1_Sp = new Sprite[5];
 	public Sprite[] Button2_Sp = new Sprite[5];
 	public Sprite[] Button3_Sp = new Sprite[5];
-	public Sprite[] Change1_Sp = new Sprite[6];
-	public Sprite[] Change2_Sp = new Sprite[6];
+	public Sprite[] Change1_Sp = new Sprite[8];
+	public Sprite[] Change2_Sp = new Sprite[8];
 	public Sprite[] Change3_Sp = new Sprite[6];
-	public Sprite[] Change4_Sp = new Sprite[6];
+	public Sprite[] Change4_Sp = new Sprite[8];
 	public Sprite[] Change5_Sp = new Sprite[6];
 
 	public Sprite[] Iroiro1_1_Sp = new Sprite[6];
