@@ -7,14 +7,14 @@ namespace UnityEngine
 {
     public static class Engine
     {
-        public const double FrameTime = 0.02;
+        const double FrameTime = 0.02;
 
         static readonly List<GameObject> objects = new List<GameObject>();
         static readonly List<(double due, long order, MonoBehaviour target, string method)> invokes =
             new List<(double, long, MonoBehaviour, string)>();
         static long scheduled;
+        static double time;
 
-        public static double Time { get; private set; }
         public static IReadOnlyList<GameObject> Objects => objects;
         public static bool InvokePending => invokes.Count > 0;
 
@@ -23,7 +23,7 @@ namespace UnityEngine
         {
             objects.Clear();
             invokes.Clear();
-            Time = 0;
+            time = 0;
         }
 
         /// <summary>Calls Start on every script of every active object, as before the first frame.</summary>
@@ -32,11 +32,11 @@ namespace UnityEngine
         /// <summary>Advances game time by one frame, calls Update on every script and runs the due Invokes.</summary>
         public static void Frame()
         {
-            Time += FrameTime;
+            time += FrameTime;
             Call("Update");
             while (true)
             {
-                var due = invokes.Where(i => i.due <= Time + 1e-6).OrderBy(i => i.due).ThenBy(i => i.order).ToList();
+                var due = invokes.Where(i => i.due <= time + 1e-6).OrderBy(i => i.due).ThenBy(i => i.order).ToList();
                 if (due.Count == 0)
                     return;
                 invokes.Remove(due[0]);
@@ -47,7 +47,7 @@ namespace UnityEngine
         internal static void Add(GameObject gameObject) => objects.Add(gameObject);
 
         internal static void Schedule(MonoBehaviour target, string method, float seconds) =>
-            invokes.Add((Time + seconds, scheduled++, target, method));
+            invokes.Add((time + seconds, scheduled++, target, method));
 
         static void Call(string method)
         {
