@@ -347,7 +347,7 @@ void Wine_Miss() {
 	}
 
 	/// <summary>
-	/// Tile faces cycle [0]→[1]→[2]→[0]. A face that is not one of those three is left unchanged.
+	/// Tile faces cycle [0]→[1]→…→[7]→[0], so both this pattern and the OK button's can be set.
 	/// The tiles only respond while t1open is 0.
 	/// </summary>
 	void Change1_Change(int chenge1No) {
@@ -364,6 +364,26 @@ void Wine_Miss() {
 
 				} else  if (Change1_Go [chenge1No].GetComponent<Image> ().sprite == Change1_Sp [2]) {
 					
+				Change1_Go [chenge1No].GetComponent<Image> ().sprite = Change1_Sp [3];
+
+				} else  if (Change1_Go [chenge1No].GetComponent<Image> ().sprite == Change1_Sp [3]) {
+
+				Change1_Go [chenge1No].GetComponent<Image> ().sprite = Change1_Sp [4];
+
+				} else  if (Change1_Go [chenge1No].GetComponent<Image> ().sprite == Change1_Sp [4]) {
+
+				Change1_Go [chenge1No].GetComponent<Image> ().sprite = Change1_Sp [5];
+
+				} else  if (Change1_Go [chenge1No].GetComponent<Image> ().sprite == Change1_Sp [5]) {
+
+				Change1_Go [chenge1No].GetComponent<Image> ().sprite = Change1_Sp [6];
+
+				} else  if (Change1_Go [chenge1No].GetComponent<Image> ().sprite == Change1_Sp [6]) {
+
+				Change1_Go [chenge1No].GetComponent<Image> ().sprite = Change1_Sp [7];
+
+				} else  if (Change1_Go [chenge1No].GetComponent<Image> ().sprite == Change1_Sp [7]) {
+
 				Change1_Go [chenge1No].GetComponent<Image> ().sprite = Change1_Sp [0];
 			}
 			

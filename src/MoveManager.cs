@@ -1790,6 +1790,7 @@ public class MoveManager : MonoBehaviour
 
 
         else if (wallNo == "WINE") { wallNo = "WALL_BACK"; }
+        else if (wallNo == "WINEHIKI") { wallNo = "WALL_BACK"; }
         else if (wallNo == "HIDARI") { wallNo = "WALL_BACK"; }
         else if (wallNo == "MIGI") { wallNo = "WALL_BACK"; }
 
@@ -2305,8 +2306,8 @@ public class MoveManager : MonoBehaviour
         {
             if (t17open == 0)
             {
-                // NoBack_In is set to 1 here and is not cleared anywhere in this method or in
-                // ObakeDisplay, so the back button stays blocked after this opens.
+                // NoBack_In holds the back button off until ItemManager.PANEL clears it, once
+                // AAObake_ari has granted item 24.
                 Invoke("ObakeDisplay", 0.18f);
                 NoBack_In = 1;
                 t17open = 1;

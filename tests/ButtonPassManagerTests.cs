@@ -1,4 +1,3 @@
-using UnityEngine.UI;
 using Xunit;
 
 public class ButtonPassManagerTests
@@ -104,7 +103,8 @@ public class ButtonPassManagerTests
         Assert.Equal(0, room.Pass.buttonNo);
 
         foreach (var (tile, face) in new[] { (0, 3), (1, 2), (2, 5), (3, 7) })
-            room.Pass.Change1_Go[tile].GetComponent<Image>().sprite = room.Pass.Change1_Sp[face];
+            for (var i = 0; i < face; i++)
+                room.Press($"APush_Change1_{tile + 1}");
         room.Pass.AAPush_OK();
         Assert.True(room.Pass.Ok_Go.activeSelf);
         Assert.Equal(1, room.Pass.buttonNo);

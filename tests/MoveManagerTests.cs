@@ -40,6 +40,8 @@ public class MoveManagerTests
         Assert.Equal("(0, 0, 0)", room.Move.move.At());
         room.Press("APushButtonDesk", "PushButtonBack");
         Assert.Equal("(0, 716, 0)", room.Move.move.At());
+        room.Press("AAPushButtonWinehiki", "PushButtonBack");
+        Assert.Equal("(0, 1316, 0)", room.Move.move.At());
     }
 
     [Fact]
