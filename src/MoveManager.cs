@@ -2501,8 +2501,8 @@ public class MoveManager : MonoBehaviour
             t25open = 1;
         }
 
-        int kakureMADamari = PlayerPrefs.GetInt("KEY_KAKURE", 0);
-        if (kakureMADamari == 1)
+        int kakuresavetypeint = PlayerPrefs.GetInt("KEY_KAKURE", 0);
+        if (kakuresavetypeint == 1)
         {
             kakure_In = 1;
         }
