@@ -76,8 +76,8 @@ public class ItemManager : MonoBehaviour {
 	public AudioClip ItemGet, unlock, open, push1, push2, fire_Oto, water_Oto, tuti_Oto, Enpitu_Oto, yogore_Oto, wine_Oto, Kami_Oto, Haku_Oto;
 	
 	/// <summary>
-	/// All resets every saved item and puzzle flag to 0 and writes them out. It leaves panel2_In,
-	/// NoBack_In and the ghost codes unchanged.
+	/// All resets every saved item and puzzle flag to 0 and writes them out. It leaves NoBack_In
+	/// and the ghost codes unchanged.
 	/// </summary>
 	public void All () {
 		haveItem1 = 0;
