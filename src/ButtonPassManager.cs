@@ -96,7 +96,6 @@ public class ButtonPassManager : MonoBehaviour {
 	public AudioClip win_oto;
 
 	//START
-	//START
 	void Start () {
 		// Every sound in this class plays through this AudioSource, so the GameObject must carry
 		// one.
